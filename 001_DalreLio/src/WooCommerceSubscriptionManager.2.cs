@@ -118,7 +118,7 @@ namespace DalreLio
                 // Every exception is swallowed, including the ArgumentNullException thrown for a
                 // null license. The caller gets back its own argument, so null stays null and no
                 // error surfaces.
-                var subscription = await UpdateSubscriptionStatusAsync(subscriptionId, SubscriptionStatus.Active).ConfigureAwait(false);
+                var subscription = await GetSubscriptionByIdAsync(subscriptionId).ConfigureAwait(false);
                 return PopulateLicenseFromSubscription(license, subscription);
             }
             catch
@@ -430,7 +430,7 @@ namespace DalreLio
             {
                 // As in the subscription variant, any exception, including the null-license
                 // ArgumentNullException from the fill, returns the license argument unchanged.
-                var order = await GetOrderAsync(orderId).ConfigureAwait(false);
+                var order = await GetOrderByIdAsync(orderId).ConfigureAwait(false);
                 return PopulateLicenseFromOrder(license, order);
             }
             catch
@@ -487,7 +487,7 @@ namespace DalreLio
             try
             {
                 // Fetch subscription information
-                var subscription = await UpdateSubscriptionStatusAsync(subscriptionId, SubscriptionStatus.Active).ConfigureAwait(false);
+                var subscription = await GetSubscriptionByIdAsync(subscriptionId).ConfigureAwait(false);
 
                 // A null subscription and any exception both give false, so false does not
                 // separate an inactive subscription from a failed fetch.
@@ -519,7 +519,7 @@ namespace DalreLio
             try
             {
                 // Fetch the customer's subscriptions
-                var subscriptions = await UpdateCustomerSubscriptionsStatusAsync(customerId, SubscriptionStatus.Active).ConfigureAwait(false);
+                var subscriptions = await GetSubscriptionsByCustomerAsync(customerId, SubscriptionStatus.Active).ConfigureAwait(false);
 
                 if (subscriptions == null || subscriptions.Count == 0)
                     return false;
@@ -540,49 +540,6 @@ namespace DalreLio
         }
 
         /// <summary>
-        /// Gets the complete details of a WooCommerce subscription.
-        /// Returns subscription information including status, dates, and active state.
-        /// </summary>
-        /// <param name="subscriptionId">The WooCommerce subscription ID to get details for.</param>
-        /// <returns>A SubscriptionDetails object containing subscription information, or null if the subscription cannot be fetched.</returns>
-        public async Task<SubscriptionDetails> GetSubscriptionDetailsAsync(int subscriptionId)
-        {
-            try
-            {
-                // Fetch subscription information
-                var subscription = await UpdateSubscriptionStatusAsync(subscriptionId, SubscriptionStatus.Active).ConfigureAwait(false);
-
-                if (subscription == null)
-                    return null;
-
-                // The details reflect the state at this one instant. A null subscription or any
-                // exception yields null instead.
-                var utcNow = DateTime.UtcNow;
-
-                // Create details object with all subscription information
-                var details = new SubscriptionDetails
-                {
-                    SubscriptionId = subscription.Id,
-                    Status = subscription.Status,
-                    StartDate = subscription.StartDateUtc,
-                    EndDate = subscription.EndDateUtc,
-                    PaidUntilDate = subscription.PaidUntilDateUtc,
-                    TrialEndDate = subscription.TrialEndDateUtc,
-                    NextPaymentDate = subscription.NextPaymentDateUtc,
-                    CancelledDate = subscription.CancelledDateUtc,
-                    IsActive = subscription.IsActive(utcNow)
-                };
-
-                return details;
-            }
-            catch
-            {
-                // If there's an error fetching the subscription, return null
-                return null;
-            }
-        }
-
-        /// <summary>
         /// Tests the connection by making a simple API call to verify credentials and connectivity.
         /// </summary>
         /// <returns>True if connection is successful; otherwise, false.</returns>
@@ -591,7 +548,7 @@ namespace DalreLio
             try
             {
                 // Try to fetch a subscription to verify connection
-                var subscription = await UpdateSubscriptionStatusAsync(3493891, SubscriptionStatus.Active).ConfigureAwait(false);
+                var subscription = await GetSubscriptionByIdAsync(3493891).ConfigureAwait(false);
 
                 // Only a non-null result for the fixed id counts as success. Every exception,
                 // whatever its cause, gives false.
@@ -613,7 +570,7 @@ namespace DalreLio
             try
             {
                 // Test API access by making a simple subscription fetch request
-                var subscription = await UpdateSubscriptionStatusAsync(3493891, SubscriptionStatus.Active).ConfigureAwait(false);
+                var subscription = await GetSubscriptionByIdAsync(3493891).ConfigureAwait(false);
                 // Same id and same outcome rules as TestConnectionAsync.
                 return subscription != null;
             }
@@ -749,7 +706,7 @@ namespace DalreLio
             try
             {
                 // Any exception, including one from a null wooOrder, returns the list as it stood.
-                var subscription = await UpdateSubscriptionStatusAsync(wooOrder.SubscriptionId, SubscriptionStatus.Active).ConfigureAwait(false);
+                var subscription = await GetSubscriptionByIdAsync(wooOrder.SubscriptionId).ConfigureAwait(false);
                 subscriptions.Add(subscription);
 
             }

@@ -28,7 +28,7 @@ namespace DalreLio
             // subscriptions in one request.
             string endpoint = string.Format(StringTable.CachedString516(), apiBaseUrl, customerId, Math.Min(perPage, 100));
 
-            var subscriptions = await MakeSubscriptionRequestAsync<List<WooSubscription>>(endpoint).ConfigureAwait(false);
+            var subscriptions = await MakeRequestAsync<List<WooSubscription>>(endpoint).ConfigureAwait(false);
 
             // Populate additional data for each subscription
             if (subscriptions != null)
@@ -47,15 +47,6 @@ namespace DalreLio
         }
 
         /// <summary>
-        /// Check whether a customer has at least one active subscription
-        /// </summary>
-        public async Task<bool> CustomerHasActiveSubscriptionAsync(int customerId)
-        {
-            var subscriptions = await GetSubscriptionsByCustomerAsync(customerId, SubscriptionStatus.Active).ConfigureAwait(false);
-            return subscriptions.Count > 0;
-        }
-
-        /// <summary>
         /// Get a license from WooCommerce warehouse using order number
         /// </summary>
         public async Task<License> GetLicenseFromWarehouseAsync(int orderNumber)
@@ -69,7 +60,7 @@ namespace DalreLio
             try
             {
                 string endpoint = apiBaseUrl + StringTable.CachedString506() + orderNumber;
-                order = await MakeSubscriptionRequestAsync<WooOrder>(endpoint).ConfigureAwait(false);
+                order = await MakeRequestAsync<WooOrder>(endpoint).ConfigureAwait(false);
             }
             catch (WooCommerceApiException ex) when (ex.StatusCode == System.Net.HttpStatusCode.NotFound)
             {
@@ -119,14 +110,6 @@ namespace DalreLio
         #endregion
 
         #region Subscription Management
-
-        /// <summary>
-        /// Cancel a subscription
-        /// </summary>
-        public async Task<WooSubscription> CancelSubscriptionAsync(int subscriptionId)
-        {
-            return await UpdateSubscriptionStatusAsync(subscriptionId, SubscriptionStatus.Cancelled).ConfigureAwait(false);
-        }
 
         /// <summary>
         /// Extend subscription by adding billing periods to the next payment date
@@ -192,7 +175,7 @@ namespace DalreLio
                 // URL.
                 string endpoint = trimmedSiteUrl + StringTable.CachedString515() + subscriptionId;
 
-                var response = await MakeSubscriptionRequestAsync<GarbebexPostMetaResponse>(endpoint).ConfigureAwait(false);
+                var response = await MakeRequestAsync<GarbebexPostMetaResponse>(endpoint).ConfigureAwait(false);
 
                 return response;
             }
@@ -217,7 +200,7 @@ namespace DalreLio
             try
             {
                 string endpoint = apiBaseUrl + StringTable.CachedString506() + orderId;
-                var order = await MakeSubscriptionRequestAsync<WooOrder>(endpoint).ConfigureAwait(false);
+                var order = await MakeRequestAsync<WooOrder>(endpoint).ConfigureAwait(false);
                 var metaDict = new Dictionary<string, object>();
 
                 if (order != null && order.MetaData != null)

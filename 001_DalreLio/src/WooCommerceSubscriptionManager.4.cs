@@ -19,8 +19,8 @@ namespace DalreLio
             if (productId <= 0) throw new ArgumentException("Product ID must be greater than zero.", nameof(productId));
             try
             {
-                string url = $"{_apiBaseUrl}/products/{productId.ToString()}";
-                var product = await GetAsync<WooProduct>(url).ConfigureAwait(false);
+                string url = $"{apiBaseUrl}/products/{productId.ToString()}";
+                var product = await MakeRequestAsync<WooProduct>(url).ConfigureAwait(false);
 
                 var metaData = new Dictionary<string, object>();
                 if (product != null && product.MetaData != null)
@@ -75,8 +75,8 @@ namespace DalreLio
             if (id <= 0) throw new ArgumentException("Subscription ID must be greater than zero.", nameof(id));
             try
             {
-                var endpoint = this._apiBaseUrl + "/subscriptions/" + id.ToString();
-                var sub = await GetAsync<WooSubscription>(endpoint).ConfigureAwait(false);
+                var endpoint = this.apiBaseUrl + "/subscriptions/" + id.ToString();
+                var sub = await MakeRequestAsync<WooSubscription>(endpoint).ConfigureAwait(false);
                 if (sub != null)
                 {
                     // Population runs only for a non-null subscription. A missing subscription
@@ -136,8 +136,8 @@ namespace DalreLio
 
             try
             {
-                string orderUrl = $"{_apiBaseUrl}/orders/{orderId.ToString()}";
-                order = await GetAsync<WooOrder>(orderUrl).ConfigureAwait(false);
+                string orderUrl = $"{apiBaseUrl}/orders/{orderId.ToString()}";
+                order = await MakeRequestAsync<WooOrder>(orderUrl).ConfigureAwait(false);
             }
             catch (WooCommerceApiException ex) when (ex.StatusCode == HttpStatusCode.NotFound)
             {
@@ -163,7 +163,7 @@ namespace DalreLio
                 };
             }
 
-            var subscriptions = await GetSubscriptionsByOrderIdArrayAsync(order).ConfigureAwait(false);
+            var subscriptions = await FindSubscriptionsByOrderAsync(order).ConfigureAwait(false);
 
             if (subscriptions.Count == 0)
             {
@@ -174,12 +174,12 @@ namespace DalreLio
 
                 try
                 {
-                    string fallbackOrderUrl = $"{_apiBaseUrl}/orders/{(orderId - 1).ToString()}";
-                    WooOrder fallbackOrder = await GetAsync<WooOrder>(fallbackOrderUrl).ConfigureAwait(false);
+                    string fallbackOrderUrl = $"{apiBaseUrl}/orders/{(orderId - 1).ToString()}";
+                    WooOrder fallbackOrder = await MakeRequestAsync<WooOrder>(fallbackOrderUrl).ConfigureAwait(false);
 
                     if (fallbackOrder != null)
                     {
-                        subscriptions = await GetSubscriptionsByOrderIdArrayAsync(fallbackOrder).ConfigureAwait(false);
+                        subscriptions = await FindSubscriptionsByOrderAsync(fallbackOrder).ConfigureAwait(false);
                         if (subscriptions.Count > 0)
                         {
                             // The effective order ID and the order itself are switched only when
@@ -260,9 +260,9 @@ namespace DalreLio
                 {
                     subscription.SelectedLineItemId = matchingLineItems[0].Id;
                     subscription.LookupProductName = productName;
-                    // Passing includeProductName false keeps the LookupProductName just set from
-                    // being replaced during population.
-                    await PopulateSubscriptionDataAsync(subscription, includeProductName: false).ConfigureAwait(false);
+                    // The parent order was attached above, so population skips it (first flag
+                    // false) and fills the rest.
+                    await PopulateSubscriptionDataAsync(subscription, false, true, true, true).ConfigureAwait(false);
 
                     return new SubscriptionLookupResult
                     {
@@ -273,7 +273,7 @@ namespace DalreLio
                 }
 
                 subscription.LookupProductName = productName;
-                await PopulateSubscriptionDataAsync(subscription, includeProductName: false).ConfigureAwait(false);
+                await PopulateSubscriptionDataAsync(subscription, false, true, true, true).ConfigureAwait(false);
 
                 return new SubscriptionLookupResult
                 {

@@ -77,13 +77,13 @@ namespace DalreLio
             // STEP 1: fetch the WooCommerce parent order data using the given
             // parent order ID.
             // ------------------------------------------------------------------
-            String getOrderInfoRef = this.WooCommerceUrl + "/wp-json/wc/v3/orders/" + afParentId;
+            String getOrderInfoRef = this.SiteUrl + "/wp-json/wc/v3/orders/" + afParentId;
 
             WooOrder orderInfo = null;
 
             try
             {
-                orderInfo = await GetAsync<WooOrder>(getOrderInfoRef).ConfigureAwait(false);
+                orderInfo = await MakeRequestAsync<WooOrder>(getOrderInfoRef).ConfigureAwait(false);
             }
             catch (WooCommerceApiException wooEx)
             {
@@ -120,7 +120,7 @@ namespace DalreLio
             // parent order, or from the immediately preceding order if the
             // parent order holds none.
             // ------------------------------------------------------------------
-            List<WooSubscription> candidateSubscriptions = await GetSubscriptionsForOrderAsync(orderInfo).ConfigureAwait(false);
+            List<WooSubscription> candidateSubscriptions = await FindSubscriptionsByOrderAsync(orderInfo).ConfigureAwait(false);
 
             // The fallback reads the order numbered one below the requested ID and nothing further
             // back. It is used only if it actually yields subscriptions. Otherwise orderInfo stays
@@ -132,12 +132,12 @@ namespace DalreLio
                 try
                 {
                     // afParentId is at least 1 here, so this ID is at least 0.
-                    String getOrderInfoRef2 = this.WooCommerceUrl + "/wp-json/wc/v3/orders/" + (afParentId - 1).ToString();
-                    WooOrder orderInfo2 = await GetAsync<WooOrder>(getOrderInfoRef2).ConfigureAwait(false);
+                    String getOrderInfoRef2 = this.SiteUrl + "/wp-json/wc/v3/orders/" + (afParentId - 1).ToString();
+                    WooOrder orderInfo2 = await MakeRequestAsync<WooOrder>(getOrderInfoRef2).ConfigureAwait(false);
 
                     if (orderInfo2 != null)
                     {
-                        candidateSubscriptions = await GetSubscriptionsForOrderAsync(orderInfo2).ConfigureAwait(false);
+                        candidateSubscriptions = await FindSubscriptionsByOrderAsync(orderInfo2).ConfigureAwait(false);
                         if (candidateSubscriptions.Count > 0)
                         {
                             matchedParentOrderId = (afParentId - 1).ToString();
@@ -285,7 +285,7 @@ namespace DalreLio
                 SubscriptionId = subscription.Id,
                 Status = subscription.Status,
                 CustomerEmail = subscription.Billing != null ? subscription.Billing.Email : null,
-                CustomerName = DalreLio.WooCommerceSubscriptionManager.FormatCustomerName(subscription.Billing),
+                CustomerName = DalreLio.WooCommerceSubscriptionManager.GetBillingFullName(subscription.Billing),
                 StartDate = DalreLio.WooCommerceSubscriptionManager.ParseDate(subscription.StartDate),
                 NextPaymentDate = DalreLio.WooCommerceSubscriptionManager.ParseDate(subscription.NextPaymentDate),
                 EndDate = DalreLio.WooCommerceSubscriptionManager.ParseDate(subscription.EndDate),

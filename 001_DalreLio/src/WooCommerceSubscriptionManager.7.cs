@@ -39,7 +39,7 @@ namespace DalreLio
             };
 
             var url = this.baseUrl + "subscriptions/" + subscriptionId.ToString();
-            WooSubscription result = await this.PutAsync<WooSubscription>(url, updateData).ConfigureAwait(false);
+            WooSubscription result = await this.MakeRequestAsync<WooSubscription>(url, HttpMethod.Put, updateData).ConfigureAwait(false);
             return result;
         }
 
@@ -55,11 +55,11 @@ namespace DalreLio
 
             var updateData = new Dictionary<string, object>
             {
-                { "status", ConvertStatusToString(newStatus) }
+                { "status", GetStatusLabel(newStatus) }
             };
 
             var url = this.baseUrl + "subscriptions/" + subscriptionId.ToString();
-            WooSubscription result = await this.PutAsync<WooSubscription>(url, updateData).ConfigureAwait(false);
+            WooSubscription result = await this.MakeRequestAsync<WooSubscription>(url, HttpMethod.Put, updateData).ConfigureAwait(false);
             return result;
         }
 
@@ -85,7 +85,7 @@ namespace DalreLio
             WooOrder order;
             try
             {
-                order = await GetAsync<WooOrder>(baseUrl + "orders/" + orderId.ToString()).ConfigureAwait(false);
+                order = await MakeRequestAsync<WooOrder>(baseUrl + "orders/" + orderId.ToString()).ConfigureAwait(false);
             }
             catch (WooCommerceApiException ex)
             {
@@ -153,7 +153,7 @@ namespace DalreLio
                 return OrderLicenseResult.Fail(PerpetualLookupOutcome.ProductNotOnOrder, "This order does not include an eligible perpetual product.");
             }
 
-            if (!WcVariationAttributes.IsPerpetual(matched.GetAttribute("Subscription")))
+            if (!WcVariationAttributes.IsPerpetual(matched.GetAttribute(WcVariationAttributes.PurchaseOption)))
             {
                 return OrderLicenseResult.Fail(PerpetualLookupOutcome.NotPerpetual, "The eligible product on this order is not configured as perpetual.");
             }
@@ -171,7 +171,7 @@ namespace DalreLio
             ok.PurchasedProductName = (matched.Name != null) ? matched.Name.Trim() : registrationProductName;
             ok.WcProductId = matched.ProductId <= 0 ? (int?)null : matched.ProductId;
             ok.WcVariationId = matched.VariationId <= 0 ? (int?)null : matched.VariationId;
-            ok.TeamSize = matched.GetAttribute("Team size");
+            ok.TeamSize = matched.GetAttribute(WcVariationAttributes.TeamSize);
             ok.IsBundle = bundleMatch;
             return ok;
         }

@@ -13,6 +13,8 @@ namespace DalreLio
     {
         private readonly HttpClient httpClient;
         private readonly string apiBaseUrl;
+        // The WooCommerce REST base, ending in a slash.
+        private readonly string baseUrl;
         private readonly string trimmedSiteUrl;
         private readonly string consumerKey;
         private readonly string consumerSecret;
@@ -62,6 +64,7 @@ namespace DalreLio
             this.consumerSecret = consumerSecret;
             // Every endpoint string in this class is appended to this base.
             apiBaseUrl = trimmedSiteUrl + "/wp-json/garbebex/v1";
+            baseUrl = trimmedSiteUrl + "/wp-json/wc/v3/";
 
             // One HttpClient is created per instance and reused for all of its requests.
             httpClient = new HttpClient();
@@ -108,6 +111,60 @@ namespace DalreLio
             get => requestDelayMs;
             // Negative values are clamped to 0.
             set => requestDelayMs = Math.Max(0, value);
+        }
+
+        /// <summary>
+        /// Sends one request and reads its JSON answer. A relative endpoint is taken under
+        /// apiBaseUrl, an absolute URL as given. 429 and 5xx answers are retried up to MaxRetries
+        /// times, waiting BaseRetryDelayMs doubled on each retry; any other non-success status
+        /// throws WooCommerceApiException. An empty body gives default(T).
+        /// </summary>
+        private async Task<T> MakeRequestAsync<T>(string endpoint, HttpMethod method = null, object payload = null)
+        {
+            bool absolute = endpoint.StartsWith("https://", StringComparison.OrdinalIgnoreCase) ||
+                            endpoint.StartsWith("http://", StringComparison.OrdinalIgnoreCase);
+            string url = absolute ? endpoint : apiBaseUrl + "/" + endpoint.TrimStart('/');
+
+            for (int attempt = 0; ; attempt++)
+            {
+                if (requestDelayMs > 0)
+                    await Task.Delay(requestDelayMs).ConfigureAwait(false);
+
+                using (var request = new HttpRequestMessage(method ?? HttpMethod.Get, url))
+                {
+                    if (payload != null)
+                        request.Content = new StringContent(JsonConvert.SerializeObject(payload), Encoding.UTF8, "application/json");
+
+                    using (var response = await httpClient.SendAsync(request).ConfigureAwait(false))
+                    {
+                        string body = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
+                        if (response.IsSuccessStatusCode)
+                            return string.IsNullOrWhiteSpace(body) ? default(T) : JsonConvert.DeserializeObject<T>(body);
+
+                        int status = (int)response.StatusCode;
+                        if (attempt < maxRetries && (status == 429 || status >= 500))
+                        {
+                            await Task.Delay(baseRetryDelayMs << attempt).ConfigureAwait(false);
+                            continue;
+                        }
+                        throw new WooCommerceApiException($"WooCommerce API request failed: {status} {response.ReasonPhrase}", response.StatusCode, body);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Gets an order by ID
+        /// </summary>
+        public async Task<WooOrder> GetOrderByIdAsync(int orderId)
+        {
+            return await MakeRequestAsync<WooOrder>($"orders/{orderId}");
+        }
+
+        private static void validateSubscriptionId(int subscriptionId)
+        {
+            if (subscriptionId <= 0)
+                throw new ArgumentException("Subscription ID must be greater than zero.", nameof(subscriptionId));
         }
 
         /// <summary>
@@ -217,114 +274,7 @@ namespace DalreLio
             string productName
         )
         {
-            // Every exception, including a failed request or null input, is logged and turned into
-            // null, so callers see the same result for "not found" and "lookup failed".
-            try
-            {
-                // get the subscription and related orders compare order id
-                var subscriptions = await GetSubscriptionsByEmailAsync(email);
-
-                WooSubscription subscription;
-                // A zero or negative order ID means "no order given": the first subscription
-                // returned for the email is taken.
-                if (passedParentOrderId <= 0)
-                {
-                    subscription = subscriptions.FirstOrDefault();
-                }
-                else 
-                {
-                    // A positive ID matches a subscription whose own parent order is that ID or
-                    // any of whose related orders has it as ParentOrderId. The first match in
-                    // server order wins.
-                    subscription = subscriptions.FirstOrDefault(x => 
-                        x.ParentOrderId == passedParentOrderId || 
-                        (x.RelatedOrders != null && x.RelatedOrders.Any(r => r.ParentOrderId == passedParentOrderId))
-                    );
-                }
-
-                if (subscription == null)
-                    return null;
-
-                var l4uSubscription = subscription.ToLicense4uSubscriptionUsingTheReceiptId(passedParentOrderId);
-                l4uSubscription.LproductName = productName;
-
-                var result = new SubscriptionLookupResult();
-
-                return result;
-            }
-            catch (Exception ex)
-            {
-                System.Diagnostics.Debug.WriteLine($"Error finding subscription by parent order: {ex.Message}");
-                return null;
-            }
-        }
-
-        /// <summary>
-        /// Gets subscription by parent order ID and customer email, with the product name chosen only from the allowed product names
-        /// </summary>
-        public async Task<SubscriptionLookupResult> GetSubscriptionByParentOrderAndEmailAsync(
-            int passedParentOrderId,
-            string email,
-            List<string> validProductNames
-        )
-        {
-            try
-            {
-                // get the subscription and related orders compare order id
-                var subscriptions = await GetSubscriptionsByEmailAsync(email);
-
-                WooSubscription subscription;
-                if (passedParentOrderId <= 0)
-                {
-                    subscription = subscriptions.FirstOrDefault();
-                }
-                else
-                {
-                    subscription = subscriptions.FirstOrDefault(x =>
-                        x.ParentOrderId == passedParentOrderId ||
-                        (x.RelatedOrders != null && x.RelatedOrders.Any(r => r.ParentOrderId == passedParentOrderId))
-                    );
-                }
-                
-                if (subscription == null)
-                    return null;
-
-                var l4uSubscription = subscription.ToLicense4uSubscriptionUsingTheReceiptId(passedParentOrderId);
-                // Picks the first name in validProductNames, in list order, that fits one of three
-                // cases, or null if none fits. In the first case the passed ID is the
-                // subscription's own parent order and the name equals its first product's name. In
-                // the second, the parent order lists a product of that name and some related order
-                // has the passed ID as its ParentOrderId. In the third, the parent order lists
-                // that product and some related order's "_garbebex_subscription_parent_order_id"
-                // value from PropGetter equals the subscription's ParentOrderId. String.Equals
-                // here is ordinal and case-sensitive, so "App" and "app" do not match.
-                l4uSubscription.LproductName = validProductNames.FirstOrDefault(pn =>
-
-                    (subscription.ParentOrderId == passedParentOrderId && pn.Equals(subscription.Products?.FirstOrDefault()?.Name))
-                    || 
-                    (
-                        subscription.ParentOrder?.Products != null && subscription.ParentOrder.Products.Any(x => x.Name.Equals(pn))
-                        &&
-                        (subscription.RelatedOrders != null && subscription.RelatedOrders.Any(r => r.ParentOrderId == passedParentOrderId))
-                    )
-                    ||
-                    (
-                        subscription.ParentOrder?.Products != null && subscription.ParentOrder.Products.Any(x => x.Name.Equals(pn))
-                        &&
-                        (subscription.RelatedOrders != null && subscription.RelatedOrders.Any(r => r.PropGetter("_garbebex_subscription_parent_order_id") == subscription.ParentOrderId))
-                    )
-                    
-                );
-                
-                var result = new SubscriptionLookupResult();
-
-                return result;
-            }
-            catch (Exception ex)
-            {
-                System.Diagnostics.Debug.WriteLine($"Error finding subscription by parent order: {ex.Message}");
-                return null;
-            }
+            return await GetSubscriptionForUserOrderAsync(email, productName, passedParentOrderId).ConfigureAwait(false);
         }
 
         public async Task<OrderLicenseResult> ValidatePerpetualOrderAsync(
@@ -333,16 +283,7 @@ namespace DalreLio
             IEnumerable<string> appProductNames
         )
         {
-            return new OrderLicenseResult
-            {
-                OrderId = passedOrderId.ToString(),
-                IsValid = false,
-                ProductName = null,
-                Status = null,
-                CustomerEmail = email,
-                ErrorMessage = "Order not found",
-                LicenseExpiryDate = null
-            };
+            return await GetOrderForPerpetualLicense(passedOrderId, email, appProductNames).ConfigureAwait(false);
         }
 
         /// <summary>
@@ -517,20 +458,6 @@ namespace DalreLio
         }
 
         /// <summary>
-        /// Extends a subscription by a specified number of billing periods
-        /// </summary>
-        /// <param name="subscriptionId">The subscription ID</param>
-        /// <param name="periods">Number of billing periods to extend (default: 1)</param>
-        /// <returns>Updated WooSubscription object</returns>
-        public async Task<WooSubscription> ExtendSubscriptionAsync(int subscriptionId, int periods = 1)
-        {
-            // periods is sent unchecked, so zero or negative values reach the server as given.
-            var endpoint = $"subscriptions/{subscriptionId}/extend";
-            var payload = new { periods = periods };
-            return await MakeRequestAsync<WooSubscription>(endpoint, HttpMethod.Post, payload);
-        }
-
-        /// <summary>
         /// Updates subscription metadata
         /// </summary>
         /// <param name="subscriptionId">The subscription ID</param>
@@ -644,7 +571,7 @@ namespace DalreLio
             if (subscription == null)
                 throw new ArgumentNullException(nameof(subscription));
 
-            if (subscription.OrderItems == null || subscription.OrderItems.Count == 0)
+            if (subscription.LineItems == null || subscription.LineItems.Count == 0)
             {
                 // No order items, return subscription as-is
                 return subscription;
@@ -655,7 +582,7 @@ namespace DalreLio
                 var products = new List<WooProduct>();
 
                 // Collect all unique product IDs
-                var productIds = subscription.OrderItems
+                var productIds = subscription.LineItems
                     .Select(item => item.ProductId)
                     .Distinct()
                     .ToList();
@@ -916,7 +843,7 @@ namespace DalreLio
                 tasks.Add(PopulateRelatedOrdersAsync(subscription));
             }
 
-            if (includeProducts && subscription.OrderItems?.Count > 0)
+            if (includeProducts && subscription.LineItems?.Count > 0)
             {
                 tasks.Add(PopulateProductsAsync(subscription));
             }
@@ -966,33 +893,6 @@ namespace DalreLio
                 return null;
 
             return await PopulateSubscriptionDataAsync(subscription, includeParentOrder, includeRelatedOrders, includeProducts, includePostMeta);
-        }
-
-        /// <summary>
-        /// Gets all post meta data for a subscription's post by querying the WordPress meta tables directly
-        /// </summary>
-        /// <param name="subscriptionId">The subscription ID</param>
-        /// <returns>Dictionary containing all post meta data for the subscription</returns>
-        public async Task<Dictionary<string, object>> GetSubscriptionPostMetaAsync(int subscriptionId)
-        {
-            validateSubscriptionId(subscriptionId);
-            var endpoint = $"/subscriptions/{subscriptionId}/meta";
-            var postMetaResponse = await MakeRequestAsync<GarbebexPostMetaResponse>(endpoint);
-            // Never returns null: a null response gives an empty dictionary.
-            return postMetaResponse?.MetaData ?? new Dictionary<string, object>();
-        }
-
-        /// <summary>
-        /// Gets a specific meta value for a subscription's post
-        /// </summary>
-        /// <param name="subscriptionId">The subscription ID</param>
-        /// <param name="metaKey">The meta key to retrieve</param>
-        /// <returns>The meta value, or null if not found</returns>
-        public async Task<object> GetSubscriptionPostMetaValueAsync(int subscriptionId, string metaKey)
-        {
-            var endpoint = $"/subscriptions/{subscriptionId}/meta/{metaKey}";
-            var response = await MakeRequestAsync<GarbebexPostMetaSingleRequestResponse>(endpoint);
-            return response?.Value;
         }
 
         /// <summary>
@@ -1102,18 +1002,6 @@ namespace DalreLio
             var endpoint = $"/orders/{orderId}/meta/{metaKey}";
             var response = await MakeRequestAsync<GarbebexPostMetaSingleRequestResponse>(endpoint);
             return response?.Value;
-        }
-
-        /// <summary>
-        /// Gets all post meta data for a WooCommerce product by querying the WordPress meta tables directly
-        /// </summary>
-        /// <param name="productId">The product ID</param>
-        /// <returns>Dictionary containing all post meta data for the product</returns>
-        public async Task<Dictionary<string, object>> GetProductPostMetaAsync(int productId)
-        {
-            var endpoint = $"/products/{productId}/meta";
-            var postMetaResponse = await MakeRequestAsync<GarbebexPostMetaResponse>(endpoint);
-            return postMetaResponse?.MetaData ?? new Dictionary<string, object>();
         }
 
         /// <summary>
