@@ -205,9 +205,9 @@ namespace DalreLio
 
             if (status.HasValue)
             {
-                // The status is the enum name in lower case, e.g. OnHold gives "onhold" and
-                // PendingCancel gives "pendingcancel".
-                endpoint += $"&status={status.Value.ToString().ToLower()}";
+                // The status is the API's status label, e.g. OnHold gives "on-hold" and
+                // PendingCancel gives "pending-cancel".
+                endpoint += $"&status={GetStatusLabel(status.Value)}";
             }
 
             return await MakeRequestAsync<List<WooSubscription>>(endpoint);
@@ -223,8 +223,8 @@ namespace DalreLio
         public async Task<List<WooSubscription>> GetSubscriptionsByStatusAsync(SubscriptionStatus status,
             int page = 1, int perPage = 10)
         {
-            // Same lower-cased enum name rule and 100-item cap as the other paged queries.
-            var endpoint = $"subscriptions?status={status.ToString().ToLower()}&page={page}&per_page={Math.Min(perPage, 100)}";
+            // Same status label rule and 100-item cap as the other paged queries.
+            var endpoint = $"subscriptions?status={GetStatusLabel(status)}&page={page}&per_page={Math.Min(perPage, 100)}";
             return await MakeRequestAsync<List<WooSubscription>>(endpoint);
         }
 
@@ -361,8 +361,8 @@ namespace DalreLio
         public async Task<WooSubscription> UpdateSubscriptionStatusAsync(int subscriptionId, SubscriptionStatus newStatus)
         {
             var endpoint = $"subscriptions/{subscriptionId}";
-            // The status sent is the lower-cased enum name, as in the status queries.
-            var payload = new { status = newStatus.ToString().ToLower() };
+            // The status sent is the API's status label, as in the status queries.
+            var payload = new { status = GetStatusLabel(newStatus) };
             return await MakeRequestAsync<WooSubscription>(endpoint, HttpMethod.Put, payload);
         }
 
