@@ -14,7 +14,10 @@ if [ ! -f "$state/cert.pem" ]; then
   printf 'subjectAltName=DNS:localhost,IP:127.0.0.1\nextendedKeyUsage=serverAuth\n' > "$state/ext.cnf"
   openssl x509 -req -in "$state/cert.csr" -CA "$state/ca.pem" -CAkey "$state/ca-key.pem" -CAcreateserial \
     -days 3650 -extfile "$state/ext.cnf" -out "$state/cert.pem" 2>/dev/null
-  cp "$state/ca.pem" /usr/local/share/ca-certificates/dalrelio-stand-in.crt
+fi
+trusted=/usr/local/share/ca-certificates/dalrelio-stand-in.crt
+if ! cmp -s "$state/ca.pem" "$trusted"; then
+  cp "$state/ca.pem" "$trusted"
   update-ca-certificates >/dev/null 2>&1 || true
   cert-sync /etc/ssl/certs/ca-certificates.crt >/dev/null 2>&1 || true
 fi

@@ -146,4 +146,103 @@ IResult AllMeta(int id)
 
 app.MapGet("/wp-json/wp/{version}/users/me", () => Results.Json(new { id = 1, name = "Store API user" }));
 
+// The GARBEBEXSuite API: a POST of JSON per endpoint, answered in a {success, message, data}
+// envelope. Its licensing endpoints are a licence server, and this stand-in always refuses them.
+IResult Envelope(bool success, string message, JsonNode payload) =>
+    Results.Content(new JsonObject { ["success"] = success, ["message"] = message, ["data"] = payload }.ToJsonString(), "application/json");
+IResult Ok(JsonNode payload) => Envelope(true, null, payload);
+JsonObject Done() => new JsonObject { ["success"] = true };
+JsonArray Seeded(string name) => data["api"][name].AsArray();
+JsonArray Clones(IEnumerable<JsonNode> nodes) => new JsonArray(nodes.Select(n => n.DeepClone()).ToArray());
+bool Same(JsonNode node, string text) => string.Equals((string)node, text, StringComparison.OrdinalIgnoreCase);
+bool InWindow(JsonNode n, DateTimeOffset now) =>
+    (n["startDate"] == null || DateTimeOffset.Parse((string)n["startDate"]) <= now) && (n["endDate"] == null || DateTimeOffset.Parse((string)n["endDate"]) >= now);
+Version VersionOf(JsonNode n) => Version.TryParse((string)n, out var v) ? v : new Version(0, 0);
+JsonObject Latest(string product, string channel) => Seeded("releases").Select(r => r.AsObject())
+    .Where(r => Same(r["productName"], product) && Same(r["updateChannel"], channel))
+    .OrderByDescending(r => VersionOf(r["versionString"])).FirstOrDefault();
+JsonObject Found(JsonNode node)
+{
+    var answer = node?.DeepClone().AsObject() ?? new JsonObject();
+    answer["found"] = node != null;
+    return answer;
+}
+JsonObject Preference(string guid) => Seeded("update_preferences").Select(p => p.AsObject()).FirstOrDefault(p => Same(p["productRegistrationGuid"], guid));
+
+var licensing = new[] { "check-and-register", "registration-status", "register-license", "license-status",
+    "license-details", "registrations", "max-allowed", "set-registration-enabled" };
+var api = new Dictionary<string, Func<JsonObject, IResult>>
+{
+    ["product-catalog"] = q => Ok(new JsonObject
+    {
+        ["products"] = new JsonArray(Seeded("catalog").Where(p => (bool?)q["includeAdmin"] == true || (bool?)p["isAdmin"] != true).Select(p =>
+        {
+            var entry = p.DeepClone().AsObject();
+            if (Latest((string)p["productName"], "Stable") is JsonObject release)
+                foreach (var field in new[] { "productReleaseId", "downloadUrl", "fileName", "sha256Hash", "fileSizeBytes", "releaseNotes", "publishedAt" })
+                    entry[field] = release[field]?.DeepClone();
+            entry["latestVersionString"] = entry["productReleaseId"] == null ? null : Latest((string)p["productName"], "Stable")["versionString"].DeepClone();
+            return (JsonNode)entry;
+        }).ToArray())
+    }),
+    ["notifications"] = q => Ok(new JsonObject
+    {
+        ["notifications"] = Clones(Seeded("notifications")
+            .Where(n => n["productName"] == null || Same(n["productName"], (string)q["productName"]))
+            .Where(n => n["versionString"] == null || Same(n["versionString"], (string)q["versionString"]))
+            .Where(n => InWindow(n, DateTimeOffset.UtcNow))
+            .OrderByDescending(n => (int)n["priority"]))
+    }),
+    ["check-for-updates"] = q =>
+    {
+        var latest = Latest((string)q["productName"], (string)q["updateChannelName"] ?? "Stable");
+        bool newer = latest != null && VersionOf(latest["versionString"]) > VersionOf(q["currentVersionString"]);
+        return Ok(new JsonObject { ["updateAvailable"] = newer, ["updateInfo"] = newer ? latest.DeepClone() : null });
+    },
+    ["get-update-preference"] = q => Ok(Found(Preference((string)q["productRegistrationGuid"]))),
+    ["set-update-preference"] = q =>
+    {
+        var channel = Seeded("channels").FirstOrDefault(c => Same(c["channelName"], (string)q["updateChannelName"]));
+        if (channel == null) return Envelope(false, "Unknown update channel.", null);
+        var preference = Preference((string)q["productRegistrationGuid"]);
+        if (preference == null)
+            Seeded("update_preferences").Add(preference = new JsonObject
+            {
+                ["updatePreferenceId"] = Seeded("update_preferences").Count + 1,
+                ["productRegistrationGuid"] = (string)q["productRegistrationGuid"]
+            });
+        preference["updateChannelId"] = channel["updateChannelId"].DeepClone();
+        preference["channelName"] = channel["channelName"].DeepClone();
+        preference["autoCheckEnabled"] = q["autoCheckEnabled"]?.DeepClone();
+        preference["checkIntervalHours"] = q["checkIntervalHours"]?.DeepClone();
+        return Ok(Done());
+    },
+    ["update-channels"] = q => Ok(new JsonObject { ["channels"] = Clones(Seeded("channels").OrderBy(c => (int)c["displayOrder"])) }),
+    ["update-history"] = q => { Seeded("update_history").Add(q.DeepClone()); return Ok(Done()); },
+    ["update-last-check"] = q =>
+    {
+        if (Preference((string)q["productRegistrationGuid"]) is not JsonObject preference)
+            return Envelope(false, "No update preference for this registration.", null);
+        preference["lastCheckAt"] = DateTimeOffset.UtcNow.ToString("o");
+        return Ok(Done());
+    },
+    ["submit-error-report"] = q => { Seeded("error_reports").Add(q.DeepClone()); return Ok(Done()); },
+    ["valid-product-names"] = q => Ok(new JsonObject
+    {
+        ["productNames"] = data["api"]["valid_product_names"][(string)q["applicationName"] ?? ""]?.DeepClone() ?? new JsonArray()
+    }),
+    ["whats-new"] = q => Ok(Found(Seeded("whats_new").FirstOrDefault(w => Same(w["productName"], (string)q["productName"]) && Same(w["versionString"], (string)q["versionString"])))),
+};
+
+app.MapPost("/wp-json/garbebex/v1/{endpoint}", async (string endpoint, HttpRequest r) =>
+{
+    if (licensing.Contains(endpoint))
+        return Envelope(false, "The licence server refused the request.", null);
+    if (!api.TryGetValue(endpoint, out var handle))
+        return Error(404, "rest_no_route", "No route was found matching the URL and request method.");
+    var body = JsonNode.Parse(await new StreamReader(r.Body).ReadToEndAsync())?.AsObject() ?? new JsonObject();
+    lock (data)
+        return handle(body);
+});
+
 app.Run();

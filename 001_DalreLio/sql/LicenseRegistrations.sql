@@ -1,0 +1,27 @@
+-- SQL Server: the table that LicenseRegistrationTracker's direct-SQL path writes and reads.
+CREATE TABLE dbo.LicenseRegistrations (
+    RegistrationId     INT IDENTITY(1, 1) NOT NULL CONSTRAINT PK_LicenseRegistrations PRIMARY KEY,
+    RegisteredAt       DATETIME2      NOT NULL,
+    ApplicationName    NVARCHAR(200)  NULL,
+    MachineName        NVARCHAR(200)  NULL,
+    SubscriptionId     INT            NOT NULL,
+    SubscriptionStatus NVARCHAR(50)   NULL,
+    ParentOrderId      INT            NULL,
+    SelectedLineItemId INT            NULL,
+    ProductName        NVARCHAR(200)  NULL,
+    ProductId          INT            NULL,
+    CustomerId         INT            NULL,
+    BillingEmail       NVARCHAR(320)  NULL,
+    BillingFirstName   NVARCHAR(100)  NULL,
+    BillingLastName    NVARCHAR(100)  NULL,
+    BillingCompany     NVARCHAR(200)  NULL,
+    DateCreated        DATETIME2      NULL,
+    StartDate          DATETIME2      NULL,
+    EndDate            DATETIME2      NULL,
+    NextPaymentDate    DATETIME2      NULL,
+    BillingPeriod      NVARCHAR(20)   NULL,
+    BillingInterval    INT            NULL,
+    Currency           NVARCHAR(10)   NULL,
+    Total              DECIMAL(18, 2) NULL,
+    PaymentMethod      NVARCHAR(100)  NULL
+);
