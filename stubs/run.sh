@@ -1,5 +1,6 @@
 #!/usr/bin/env bash
-# Starts the stand-in site (stubs/site) on https://localhost:8443, runs the given command, stops it.
+# Starts the stand-in site (stubs/site) on https://localhost:8443, builds the Windows Installer
+# stand-in (stubs/msi) and puts it on LD_LIBRARY_PATH, runs the given command, stops the site.
 # The first run makes a certificate authority and a certificate for localhost in stubs/site/state
 # and has this machine trust the authority (Mono too, through update-ca-certificates and cert-sync).
 #   bash stubs/run.sh xvfb-run -a dotnet test tests/Tests.csproj
@@ -21,6 +22,10 @@ if ! cmp -s "$state/ca.pem" "$trusted"; then
   update-ca-certificates >/dev/null 2>&1 || true
   cert-sync /etc/ssl/certs/ca-certificates.crt >/dev/null 2>&1 || true
 fi
+mkdir -p "$here/msi/state"
+gcc -shared -fPIC -O2 -o "$here/msi/state/libmsi.so" "$here/msi/msi.c"
+export LD_LIBRARY_PATH="$here/msi/state${LD_LIBRARY_PATH:+:$LD_LIBRARY_PATH}"
+export MSI_STAND_IN_PRODUCTS="${MSI_STAND_IN_PRODUCTS:-$here/msi/products.txt}"
 dotnet build "$here/site/StandIn.csproj" -c Release -o "$state/bin" >/dev/null
 STAND_IN_CERT="$state/cert.pem" STAND_IN_KEY="$state/key.pem" dotnet "$state/bin/StandIn.dll" > "$state/site.log" 2>&1 &
 site=$!

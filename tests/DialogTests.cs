@@ -9,7 +9,7 @@ public class DialogTests
     public DialogTests() => Stand.ConfigureApi();
 
     [Fact]
-    public void LicenseFormLooksUpTheKeyAndShowsTheServersAnswer()
+    public void LicenseFormLooksUpTheKeyAndShowsTheServersAnswer() => Dialogs.OnUiThread(() =>
     {
         using (var form = new LicenseForm { OrderNumber = 1001, LicenseKey = "KEY-1", LicenseStatus = "Active", LicenseName = "Ann Lee" })
         {
@@ -26,10 +26,10 @@ public class DialogTests
                 Dialogs.Run(() => Dialogs.Click(form, "buttonAccept"), shown => shown.Count == 1 && !form.Visible));
             Assert.Equal(DialogResult.OK, form.DialogResult);
         }
-    }
+    });
 
     [Fact]
-    public void LicenseFormRefusesThePlaceholderKeyAndHidesCloseDealUnlessActive()
+    public void LicenseFormRefusesThePlaceholderKeyAndHidesCloseDealUnlessActive() => Dialogs.OnUiThread(() =>
     {
         using (var form = new LicenseForm { LicenseKey = "XXXX-XXXX-XXXX-XXXX", LicenseStatus = "active" })
         {
@@ -38,10 +38,10 @@ public class DialogTests
             Assert.Equal(new[] { "Enter the licence key of your order; the placeholder key cannot be looked up." },
                 Dialogs.Run(() => Dialogs.Click(form, "buttonUpdateEmail"), shown => shown.Count == 1));
         }
-    }
+    });
 
     [Fact]
-    public void ManageRegistrationsListsWhatTheServerLeavesAndAsksForASelection()
+    public void ManageRegistrationsListsWhatTheServerLeavesAndAsksForASelection() => Dialogs.OnUiThread(() =>
     {
         using (var form = new ManageRegistrationsForm("GARBEBEX Tools", 1001, "ann.lee@example.com"))
         {
@@ -62,5 +62,5 @@ public class DialogTests
             Assert.Null(form.CurrentMachineRegistrationGuid);
             Assert.False(form.RegistrationsModified);
         }
-    }
+    });
 }

@@ -1,12 +1,37 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
 using System.Windows.Forms;
 
 /// <summary>Drives a shown dialog: pumps its message loop and answers the message boxes it opens.</summary>
 internal static class Dialogs
 {
+    // Mono's Windows Forms serves one thread: every test that shows a window runs on this one.
+    private static readonly BlockingCollection<Action> _uiWork = new BlockingCollection<Action>();
+
+    static Dialogs()
+    {
+        var thread = new Thread(() => { foreach (var work in _uiWork.GetConsumingEnumerable()) work(); }) { IsBackground = true };
+        thread.SetApartmentState(ApartmentState.STA);
+        thread.Start();
+    }
+
+    /// <summary>Runs the test body on the UI thread and rethrows what it throws.</summary>
+    public static void OnUiThread(Action body)
+    {
+        Exception error = null;
+        using (var done = new ManualResetEventSlim())
+        {
+            _uiWork.Add(() => { try { body(); } catch (Exception e) { error = e; } finally { done.Set(); } });
+            done.Wait();
+        }
+        if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
+    }
+
     /// <summary>
     /// Runs the action, then pumps messages until the condition holds, answering every message box
     /// with the given result; returns the texts of the message boxes shown.
@@ -14,7 +39,7 @@ internal static class Dialogs
     public static List<string> Run(Action action, Func<List<string>, bool> until, DialogResult answer = DialogResult.OK)
     {
         var shown = new List<string>();
-        using (var timer = new Timer { Interval = 50 })
+        using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
         {
             timer.Tick += (s, e) =>
             {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using DalreLio;
 using GalneTia.Models;
 
 namespace GalneTia.Services
@@ -17,7 +18,7 @@ namespace GalneTia.Services
         /// gives an empty list, and installed software with no catalog entry is never listed.
         /// </summary>
         public List<ProductViewModel> MergeProducts(
-            List<AvailableProduct> catalogProducts,
+            List<ProductCatalogResult> catalogProducts,
             List<InstalledProduct> installedProducts,
             LicensingService licensingService = null,
             SubscriptionDataStore subscriptionDataStore = null)
@@ -107,7 +108,7 @@ namespace GalneTia.Services
         /// </summary>
         private void ApplySubscriptionStatus(
             ProductViewModel viewModel,
-            AvailableProduct catalog,
+            ProductCatalogResult catalog,
             LicensingService licensingService,
             SubscriptionDataStore subscriptionDataStore)
         {
@@ -151,7 +152,7 @@ namespace GalneTia.Services
 
             // Priority 2: Fall back to licensing server
             ProductStatus status;
-            SubscriptionInfo subscription = null;
+            SubscriptionDetails subscription = null;
 
             // With no server, or an unavailable one, the product becomes NotLicensed. This only
             // takes effect when it is not installed, because of the guard in
@@ -164,7 +165,7 @@ namespace GalneTia.Services
                 // A null subscription leaves all three fields null rather than keeping earlier
                 // values.
                 viewModel.SubscriptionId = subscription?.SubscriptionId;
-                viewModel.SubscriptionStatusText = subscription?.EffectiveStatus;
+                viewModel.SubscriptionStatusText = subscription?.Status;
                 viewModel.SubscriptionNextPayment = subscription?.NextPaymentDate;
             }
             else
@@ -202,7 +203,7 @@ namespace GalneTia.Services
         /// Name-based matching. Compares the installed ProductName (DisplayName)
         /// against the catalog MsiProductName, or ProductName when no MSI name is set.
         /// </summary>
-        private bool MatchesByName(InstalledProduct installed, AvailableProduct catalog)
+        private bool MatchesByName(InstalledProduct installed, ProductCatalogResult catalog)
         {
             // A null entry on either side never matches, so it cannot short-circuit the loop.
             if (installed == null || catalog == null) return false;
