@@ -179,9 +179,8 @@ var api = new Dictionary<string, Func<JsonObject, IResult>>
         {
             var entry = p.DeepClone().AsObject();
             if (Latest((string)p["productName"], "Stable") is JsonObject release)
-                foreach (var field in new[] { "productReleaseId", "downloadUrl", "fileName", "sha256Hash", "fileSizeBytes", "releaseNotes", "publishedAt" })
-                    entry[field] = release[field]?.DeepClone();
-            entry["latestVersionString"] = entry["productReleaseId"] == null ? null : Latest((string)p["productName"], "Stable")["versionString"].DeepClone();
+                foreach (var field in new[] { "productReleaseId", "versionString", "downloadUrl", "fileName", "sha256Hash", "fileSizeBytes", "releaseNotes", "publishedAt" })
+                    entry[field == "versionString" ? "latestVersionString" : field] = release[field]?.DeepClone();
             return (JsonNode)entry;
         }).ToArray())
     }),
