@@ -27,6 +27,8 @@ namespace DalreLio
             // The page size is capped at 100, so a larger perPage still returns at most 100
             // subscriptions in one request.
             string endpoint = string.Format(StringTable.CachedString516(), apiBaseUrl, customerId, Math.Min(perPage, 100));
+            if (status.HasValue)
+                endpoint += $"&status={GetStatusLabel(status.Value)}";
 
             var subscriptions = await MakeRequestAsync<List<WooSubscription>>(endpoint).ConfigureAwait(false);
 

@@ -75,7 +75,7 @@ namespace GalneTia.Services
                     // when installedProducts is null. A new discovery service is created on each
                     // pass.
                     var discovery = new ProductDiscoveryService();
-                    localMatch = discovery.FindProductByName(catalog.MsiProductName ?? catalog.ProductName);
+                    localMatch = discovery.FindProductByName(!string.IsNullOrEmpty(catalog.MsiProductName) ? catalog.MsiProductName : catalog.ProductName);
                 }
 
                 if (localMatch != null)
@@ -209,7 +209,7 @@ namespace GalneTia.Services
             if (installed == null || catalog == null) return false;
 
             // An empty MsiProductName falls back to ProductName, the same choice the EXE scan
-            // makes with its null check.
+            // makes.
             string name = !string.IsNullOrEmpty(catalog.MsiProductName) ? catalog.MsiProductName : catalog.ProductName;
 
             // Match against installed DisplayName
