@@ -59,7 +59,7 @@ namespace DalreLio
                 subscription.ScheduleTrialEnd = trialEnd;
             }
             // The schedule billing period is copied from BillingPeriod before either is passed
-            // through B, so both end up normalised the same way.
+            // through NormalizePeriodUnit, so both end up normalised the same way.
             if (string.IsNullOrEmpty(subscription.ScheduleBillingPeriod) && !string.IsNullOrEmpty(subscription.BillingPeriod))
             {
                 subscription.ScheduleBillingPeriod = subscription.BillingPeriod;
@@ -77,11 +77,11 @@ namespace DalreLio
             }
             if (!string.IsNullOrEmpty(subscription.BillingPeriod))
             {
-                subscription.BillingPeriod = WooCommerceSubscriptionManager.B(subscription.BillingPeriod);
+                subscription.BillingPeriod = NormalizePeriodUnit(subscription.BillingPeriod);
             }
             if (!string.IsNullOrEmpty(subscription.ScheduleBillingPeriod))
             {
-                subscription.ScheduleBillingPeriod = WooCommerceSubscriptionManager.B(subscription.ScheduleBillingPeriod);
+                subscription.ScheduleBillingPeriod = NormalizePeriodUnit(subscription.ScheduleBillingPeriod);
             }
             scheduleNextPayment = subscription.ScheduleCancelled;
             if (!scheduleNextPayment.HasValue && !string.IsNullOrEmpty(subscription.CancelledDate) && DateTime.TryParse(subscription.CancelledDate, out var cancelled))
@@ -97,7 +97,7 @@ namespace DalreLio
         /// </summary>
         private async Task<T> PostWithRetryAsync<T>(string requestUri, object data)
         {
-            return await A<T>(() => ay<T>(requestUri, data)).ConfigureAwait(continueOnCapturedContext: false);
+            return await RetryAsync<T>(() => PostAsync<T>(requestUri, data)).ConfigureAwait(continueOnCapturedContext: false);
         }
 
         private static async Task<T> ReadResponseAsync<T>(HttpResponseMessage response)
@@ -113,12 +113,12 @@ namespace DalreLio
                 // status code, for example 404.
                 try
                 {
-                    wooCommerceError = JsonConvert.DeserializeObject<WooCommerceError>(text, DalreLioConfig.agw);
+                    wooCommerceError = JsonConvert.DeserializeObject<WooCommerceError>(text, DalreLioConfig.JsonSettings);
                 }
                 catch (Exception)
                 {
                 }
-                throw new WooCommerceApiException((wooCommerceError != null && !string.IsNullOrEmpty(wooCommerceError.a)) ? wooCommerceError.a : (gu.jg.FQ() + ((int)response.StatusCode).ToString()), response.StatusCode, text);
+                throw new WooCommerceApiException((wooCommerceError != null && !string.IsNullOrEmpty(wooCommerceError.Message)) ? wooCommerceError.Message : (gu.jg.FQ() + ((int)response.StatusCode).ToString()), response.StatusCode, text);
             }
             // An empty or whitespace success body yields default(T), which is null for reference
             // types, so callers must allow for a null result.
@@ -126,12 +126,12 @@ namespace DalreLio
             {
                 return default(T);
             }
-            return JsonConvert.DeserializeObject<T>(text, DalreLioConfig.agw);
+            return JsonConvert.DeserializeObject<T>(text, DalreLioConfig.JsonSettings);
         }
 
         private async Task<T> PutWithRetryAsync<T>(string requestUri, object data)
         {
-            return await A<T>(() => A<T>(requestUri, data)).ConfigureAwait(continueOnCapturedContext: false);
+            return await RetryAsync<T>(() => PutAsync<T>(requestUri, data)).ConfigureAwait(continueOnCapturedContext: false);
         }
 
         public async Task<WooSubscription> SuspendSubscriptionAsync(int subscriptionId)
@@ -179,8 +179,8 @@ namespace DalreLio
         {
             try
             {
-                string text = qo + gu.jg.Fq();
-                return (await qn.GetAsync(text).ConfigureAwait(continueOnCapturedContext: false)).IsSuccessStatusCode;
+                string text = baseUrl + gu.jg.Fq();
+                return (await httpClient.GetAsync(text).ConfigureAwait(continueOnCapturedContext: false)).IsSuccessStatusCode;
             }
             catch
             {
@@ -190,7 +190,7 @@ namespace DalreLio
 
         /// <summary>
         /// Only the one date field is sent, formatted with a fixed pattern, so the other
-        /// subscription fields are left as they are. This call goes straight to A, without the
+        /// subscription fields are left as they are. This call goes straight to PutAsync, without the
         /// retry wrapper used by PutWithRetryAsync.
         /// </summary>
         public async Task<WooSubscription> UpdateNextPaymentDateAsync(int subscriptionId, DateTime nextPaymentDate)
@@ -203,8 +203,8 @@ namespace DalreLio
             {
                 [gu.jg.FR()] = nextPaymentDate.ToString(gu.jg.Fr())
             };
-            string requestUri = qo + gu.jg.Fb() + subscriptionId.ToString();
-            return await A<WooSubscription>(requestUri, obj).ConfigureAwait(continueOnCapturedContext: false);
+            string requestUri = baseUrl + gu.jg.Fb() + subscriptionId.ToString();
+            return await PutAsync<WooSubscription>(requestUri, obj).ConfigureAwait(continueOnCapturedContext: false);
         }
 
         /// <summary>
@@ -221,8 +221,8 @@ namespace DalreLio
             {
                 [gu.jg.FS()] = endDate.ToString(gu.jg.Fr())
             };
-            string requestUri = qo + gu.jg.Fb() + subscriptionId.ToString();
-            return await A<WooSubscription>(requestUri, obj).ConfigureAwait(continueOnCapturedContext: false);
+            string requestUri = baseUrl + gu.jg.Fb() + subscriptionId.ToString();
+            return await PutAsync<WooSubscription>(requestUri, obj).ConfigureAwait(continueOnCapturedContext: false);
         }
     }
 }
