@@ -115,7 +115,7 @@ namespace DalreLio
             }
             catch (Exception ex)
             {
-                MessageBox.Show(Resources.Constants.UpdatingEmailEErrorMessage + ex.Message, Resources.Constants.LicenseDetailsErrorMessage,
+                MessageBox.Show(Resources.Constants.UpdatingEmailErrorMessage + ex.Message, Resources.Constants.LicenseDetailsErrorMessage,
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }

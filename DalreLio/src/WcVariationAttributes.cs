@@ -211,7 +211,7 @@ namespace DalreLio
         /// Display-only seat cap resolved from <see cref="TeamSize"/> via <see cref="TeamSizeSeatCap"/>.
         /// Null when no team size was supplied or it is unrecognised.
         /// </summary>
-        public int? DisplaySeatCap => DalreLio.TeamSizeSeatCap.GetCap(TeamSize);
+        public int? DisplaySeatCap => TeamSizeSeatCap.GetCap(TeamSize);
 
         /// <summary>A failed acquisition with the given outcome and message.</summary>
         public static OrderLicenseResult Fail(PerpetualLookupOutcome outcome, string message)

@@ -21,40 +21,36 @@ namespace DalreLio
             }
             if (includeParentOrder)
             {
-                await PopulateParentOrderAsync(subscription).ConfigureAwait(continueOnCapturedContext: false);
+                await PopulateParentOrderAsync(subscription).ConfigureAwait(false);
             }
             if (includeRelatedOrders)
             {
-                await PopulateRelatedOrdersAsync(subscription).ConfigureAwait(continueOnCapturedContext: false);
+                await PopulateRelatedOrdersAsync(subscription).ConfigureAwait(false);
             }
             if (includeProducts)
             {
-                await PopulateProductsAsync(subscription).ConfigureAwait(continueOnCapturedContext: false);
+                await PopulateProductsAsync(subscription).ConfigureAwait(false);
             }
             if (includePostMeta)
             {
-                await PopulatePostMetaAsync(subscription).ConfigureAwait(continueOnCapturedContext: false);
+                await PopulatePostMetaAsync(subscription).ConfigureAwait(false);
             }
             // Each Schedule* date is filled from its string counterpart only when it is still
             // empty, so a value already set is never overwritten, and a string that fails to parse
             // leaves the date null without throwing.
-            DateTime? scheduleNextPayment = subscription.ScheduleNextPayment;
-            if (!scheduleNextPayment.HasValue && !string.IsNullOrEmpty(subscription.NextPaymentDate) && DateTime.TryParse(subscription.NextPaymentDate, out var nextPayment))
+            if (!subscription.ScheduleNextPayment.HasValue && !string.IsNullOrEmpty(subscription.NextPaymentDate) && DateTime.TryParse(subscription.NextPaymentDate, out var nextPayment))
             {
                 subscription.ScheduleNextPayment = nextPayment;
             }
-            scheduleNextPayment = subscription.ScheduleStart;
-            if (!scheduleNextPayment.HasValue && !string.IsNullOrEmpty(subscription.StartDate) && DateTime.TryParse(subscription.StartDate, out var start))
+            if (!subscription.ScheduleStart.HasValue && !string.IsNullOrEmpty(subscription.StartDate) && DateTime.TryParse(subscription.StartDate, out var start))
             {
                 subscription.ScheduleStart = start;
             }
-            scheduleNextPayment = subscription.ScheduleEnd;
-            if (!scheduleNextPayment.HasValue && !string.IsNullOrEmpty(subscription.EndDate) && DateTime.TryParse(subscription.EndDate, out var end))
+            if (!subscription.ScheduleEnd.HasValue && !string.IsNullOrEmpty(subscription.EndDate) && DateTime.TryParse(subscription.EndDate, out var end))
             {
                 subscription.ScheduleEnd = end;
             }
-            scheduleNextPayment = subscription.ScheduleTrialEnd;
-            if (!scheduleNextPayment.HasValue && !string.IsNullOrEmpty(subscription.TrialEndDate) && DateTime.TryParse(subscription.TrialEndDate, out var trialEnd))
+            if (!subscription.ScheduleTrialEnd.HasValue && !string.IsNullOrEmpty(subscription.TrialEndDate) && DateTime.TryParse(subscription.TrialEndDate, out var trialEnd))
             {
                 subscription.ScheduleTrialEnd = trialEnd;
             }
@@ -66,14 +62,9 @@ namespace DalreLio
             }
             // The interval is copied only when the schedule value is missing and BillingInterval
             // has a value, so a null never replaces a null.
-            int? scheduleBillingInterval = subscription.ScheduleBillingInterval;
-            if (!scheduleBillingInterval.HasValue)
+            if (!subscription.ScheduleBillingInterval.HasValue && subscription.BillingInterval.HasValue)
             {
-                scheduleBillingInterval = subscription.BillingInterval;
-                if (scheduleBillingInterval.HasValue)
-                {
-                    subscription.ScheduleBillingInterval = subscription.BillingInterval;
-                }
+                subscription.ScheduleBillingInterval = subscription.BillingInterval;
             }
             if (!string.IsNullOrEmpty(subscription.BillingPeriod))
             {
@@ -83,8 +74,7 @@ namespace DalreLio
             {
                 subscription.ScheduleBillingPeriod = NormalizePeriodUnit(subscription.ScheduleBillingPeriod);
             }
-            scheduleNextPayment = subscription.ScheduleCancelled;
-            if (!scheduleNextPayment.HasValue && !string.IsNullOrEmpty(subscription.CancelledDate) && DateTime.TryParse(subscription.CancelledDate, out var cancelled))
+            if (!subscription.ScheduleCancelled.HasValue && !string.IsNullOrEmpty(subscription.CancelledDate) && DateTime.TryParse(subscription.CancelledDate, out var cancelled))
             {
                 subscription.ScheduleCancelled = cancelled;
             }
@@ -97,12 +87,12 @@ namespace DalreLio
         /// </summary>
         private async Task<T> PostWithRetryAsync<T>(string requestUri, object data)
         {
-            return await RetryAsync<T>(() => PostAsync<T>(requestUri, data)).ConfigureAwait(continueOnCapturedContext: false);
+            return await RetryAsync<T>(() => PostAsync<T>(requestUri, data)).ConfigureAwait(false);
         }
 
         private static async Task<T> ReadResponseAsync<T>(HttpResponseMessage response)
         {
-            string text = await response.Content.ReadAsStringAsync().ConfigureAwait(continueOnCapturedContext: false);
+            string text = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
             // The body is read before the status check so the raw text can go into the exception
             // on failure.
             if (!response.IsSuccessStatusCode)
@@ -131,17 +121,17 @@ namespace DalreLio
 
         private async Task<T> PutWithRetryAsync<T>(string requestUri, object data)
         {
-            return await RetryAsync<T>(() => PutAsync<T>(requestUri, data)).ConfigureAwait(continueOnCapturedContext: false);
+            return await RetryAsync<T>(() => PutAsync<T>(requestUri, data)).ConfigureAwait(false);
         }
 
         public async Task<WooSubscription> SuspendSubscriptionAsync(int subscriptionId)
         {
-            return await UpdateSubscriptionStatusAsync(subscriptionId, SubscriptionStatus.OnHold).ConfigureAwait(continueOnCapturedContext: false);
+            return await UpdateSubscriptionStatusAsync(subscriptionId, SubscriptionStatus.OnHold).ConfigureAwait(false);
         }
 
         public async Task<WooSubscription> CancelAtPeriodEndAsync(int subscriptionId)
         {
-            return await UpdateSubscriptionStatusAsync(subscriptionId, SubscriptionStatus.PendingCancel).ConfigureAwait(continueOnCapturedContext: false);
+            return await UpdateSubscriptionStatusAsync(subscriptionId, SubscriptionStatus.PendingCancel).ConfigureAwait(false);
         }
 
         public async Task<bool> HasMetaKeyAsync(int subscriptionId, string metaKey)
@@ -156,7 +146,7 @@ namespace DalreLio
             }
             // A subscription or metadata list that is missing counts as the key not being present,
             // not as an error. Keys are compared by exact, case-sensitive string equality.
-            WooSubscription subscription = await GetSubscriptionByIdAsync(subscriptionId).ConfigureAwait(continueOnCapturedContext: false);
+            WooSubscription subscription = await GetSubscriptionByIdAsync(subscriptionId).ConfigureAwait(false);
             if (subscription == null || subscription.MetaData == null)
             {
                 return false;
@@ -180,7 +170,7 @@ namespace DalreLio
             try
             {
                 string text = baseUrl + gu.jg.Fq();
-                return (await httpClient.GetAsync(text).ConfigureAwait(continueOnCapturedContext: false)).IsSuccessStatusCode;
+                return (await httpClient.GetAsync(text).ConfigureAwait(false)).IsSuccessStatusCode;
             }
             catch
             {
@@ -204,7 +194,7 @@ namespace DalreLio
                 [gu.jg.FR()] = nextPaymentDate.ToString(gu.jg.Fr())
             };
             string requestUri = baseUrl + gu.jg.Fb() + subscriptionId.ToString();
-            return await PutAsync<WooSubscription>(requestUri, obj).ConfigureAwait(continueOnCapturedContext: false);
+            return await PutAsync<WooSubscription>(requestUri, obj).ConfigureAwait(false);
         }
 
         /// <summary>
@@ -222,7 +212,7 @@ namespace DalreLio
                 [gu.jg.FS()] = endDate.ToString(gu.jg.Fr())
             };
             string requestUri = baseUrl + gu.jg.Fb() + subscriptionId.ToString();
-            return await PutAsync<WooSubscription>(requestUri, obj).ConfigureAwait(continueOnCapturedContext: false);
+            return await PutAsync<WooSubscription>(requestUri, obj).ConfigureAwait(false);
         }
     }
 }

@@ -279,16 +279,16 @@ namespace DalreLio
                 return null;
             }
             // The three dates go through ParseDate, and the customer name is built from Billing by
-            // FormatCustomerName, which receives Billing even when it is null.
+            // GetBillingFullName, which receives Billing even when it is null.
             SubscriptionDetails details = new SubscriptionDetails
             {
                 SubscriptionId = subscription.Id,
                 Status = subscription.Status,
                 CustomerEmail = subscription.Billing != null ? subscription.Billing.Email : null,
-                CustomerName = DalreLio.WooCommerceSubscriptionManager.GetBillingFullName(subscription.Billing),
-                StartDate = DalreLio.WooCommerceSubscriptionManager.ParseDate(subscription.StartDate),
-                NextPaymentDate = DalreLio.WooCommerceSubscriptionManager.ParseDate(subscription.NextPaymentDate),
-                EndDate = DalreLio.WooCommerceSubscriptionManager.ParseDate(subscription.EndDate),
+                CustomerName = GetBillingFullName(subscription.Billing),
+                StartDate = ParseDate(subscription.StartDate),
+                NextPaymentDate = ParseDate(subscription.NextPaymentDate),
+                EndDate = ParseDate(subscription.EndDate),
                 BillingPeriod = subscription.BillingPeriod,
                 BillingInterval = subscription.BillingInterval,
                 Total = subscription.Total,

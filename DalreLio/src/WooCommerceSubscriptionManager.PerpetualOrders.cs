@@ -39,8 +39,7 @@ namespace DalreLio
             };
 
             var url = this.baseUrl + "subscriptions/" + subscriptionId.ToString();
-            WooSubscription result = await this.MakeRequestAsync<WooSubscription>(url, HttpMethod.Put, updateData).ConfigureAwait(false);
-            return result;
+            return await this.MakeRequestAsync<WooSubscription>(url, HttpMethod.Put, updateData).ConfigureAwait(false);
         }
 
         /// <summary>
@@ -59,8 +58,7 @@ namespace DalreLio
             };
 
             var url = this.baseUrl + "subscriptions/" + subscriptionId.ToString();
-            WooSubscription result = await this.MakeRequestAsync<WooSubscription>(url, HttpMethod.Put, updateData).ConfigureAwait(false);
-            return result;
+            return await this.MakeRequestAsync<WooSubscription>(url, HttpMethod.Put, updateData).ConfigureAwait(false);
         }
 
         public async Task<OrderLicenseResult> GetOrderForPerpetualLicense(int orderId, string expectedBillingEmail, IEnumerable<string> approvedProductNames)

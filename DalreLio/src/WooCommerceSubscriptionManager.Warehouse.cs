@@ -177,9 +177,7 @@ namespace DalreLio
                 // URL.
                 string endpoint = trimmedSiteUrl + StringTable.CachedString515() + subscriptionId;
 
-                var response = await MakeRequestAsync<GarbebexPostMetaResponse>(endpoint).ConfigureAwait(false);
-
-                return response;
+                return await MakeRequestAsync<GarbebexPostMetaResponse>(endpoint).ConfigureAwait(false);
             }
             catch (WooCommerceApiException ex) when (ex.StatusCode == System.Net.HttpStatusCode.NotFound)
             {

@@ -9,7 +9,7 @@ namespace DalreLio.Resources
         public const string IconString = "$this.Icon";
 
         public const string CouldnotCloseTransactionErrorMessage = "Could not close the transaction: ";
-        public const string UpdatingEmailEErrorMessage = "Could not update the e-mail: ";
+        public const string UpdatingEmailErrorMessage = "Could not update the e-mail: ";
         public const string LicenseDetailsErrorMessage = "License details";
         public const string CannotGenerateAlreadyBoundLicense = "Enter the licence key of your order; the placeholder key cannot be looked up.";
         public const string CouldNotFetchLicenseMsg = "Could not fetch the licence.";
