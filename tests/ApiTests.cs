@@ -5,7 +5,7 @@ using DalreLio;
 using Xunit;
 
 /// <summary>
-/// Jobs 11-20 and 23 through GarbebexSuiteApiClient and the trackers against the stand-in site.
+/// GarbebexSuiteApiClient and the trackers against the stand-in site.
 /// Its licensing endpoints are a licence server that always refuses.
 /// </summary>
 public class ApiTests

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using DalreLio;
 using Xunit;
 
-/// <summary>Jobs 21 and 22: the two dialogs, shown under Xvfb, against the refusing licence server.</summary>
+/// <summary>The two dialogs, shown under Xvfb, against the refusing licence server.</summary>
 public class DialogTests
 {
     public DialogTests() => Stand.ConfigureApi();

@@ -11,7 +11,7 @@ using GalneTia.Services;
 using GalneTia.Utilities;
 using Xunit;
 
-/// <summary>Jobs 25-28: GalneTia's main window, discovery, window settings and telemetry.</summary>
+/// <summary>GalneTia's main window, discovery, window settings and telemetry.</summary>
 public class GalneTiaTests
 {
     private static readonly string SettingsFolder = Path.GetDirectoryName(DiagnosticLogger.LogFilePath);

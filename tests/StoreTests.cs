@@ -7,7 +7,7 @@ using DalreLio;
 using Xunit;
 
 /// <summary>
-/// Jobs 1-10 through WooCommerceSubscriptionManager against the stand-in store (stubs/run.sh).
+/// WooCommerceSubscriptionManager against the stand-in store (stubs/run.sh).
 /// Each test changes only its own subscription, so the order they run in does not matter.
 /// </summary>
 public class StoreTests
