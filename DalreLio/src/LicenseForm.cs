@@ -12,24 +12,24 @@ namespace DalreLio
     public class LicenseForm : Form
     {
         private System.ComponentModel.IContainer components;
-        private Label label1;
+        private Label labelName;
         private TextBox textBoxName;
         private TextBox textBoxEmail;
-        private Label label2;
+        private Label labelEmail;
         private TextBox textBoxOrganization;
-        private Label label3;
+        private Label labelOrganization;
         private TextBox textBoxStatus;
-        private Label label4;
+        private Label labelStatus;
         private Button buttonAccept;
         private Button buttonCancel;
         private TextBox textBoxKey;
-        private Label label5;
+        private Label labelKey;
         private Button buttonUpdateEmail;
         private TextBox textBoxExpiration;
-        private Label label6;
+        private Label labelExpiration;
         private Button buttonCloseTransaction;
         private TextBox textBoxOrderNumber;
-        private Label label7;
+        private Label labelOrderNumber;
 
         public int OrderNumber { get; set; }
         public string LicenseKey { get; set; }
@@ -188,35 +188,35 @@ namespace DalreLio
         private void InitializeComponent()
         {
             var resources = new System.ComponentModel.ComponentResourceManager(typeof(LicenseForm));
-            this.label1 = new Label();
+            this.labelName = new Label();
             this.textBoxName = new TextBox();
             this.textBoxEmail = new TextBox();
-            this.label2 = new Label();
+            this.labelEmail = new Label();
             this.textBoxOrganization = new TextBox();
-            this.label3 = new Label();
+            this.labelOrganization = new Label();
             this.textBoxStatus = new TextBox();
-            this.label4 = new Label();
+            this.labelStatus = new Label();
             this.buttonAccept = new Button();
             this.buttonCancel = new Button();
             this.textBoxKey = new TextBox();
-            this.label5 = new Label();
+            this.labelKey = new Label();
             this.buttonUpdateEmail = new Button();
             this.textBoxExpiration = new TextBox();
-            this.label6 = new Label();
+            this.labelExpiration = new Label();
             this.buttonCloseTransaction = new Button();
             this.textBoxOrderNumber = new TextBox();
-            this.label7 = new Label();
+            this.labelOrderNumber = new Label();
             this.SuspendLayout();
             //
-            // label1
+            // labelName
             //
-            this.label1.AutoSize = true;
-            this.label1.Location = new Point(53, 84);
-            this.label1.Margin = new Padding(4, 0, 4, 0);
-            this.label1.Name = Resources.Constants.LicenseNameLabel;
-            this.label1.Size = new Size(47, 16);
-            this.label1.TabIndex = 0;
-            this.label1.Text = Resources.Constants.NameLabel;
+            this.labelName.AutoSize = true;
+            this.labelName.Location = new Point(53, 84);
+            this.labelName.Margin = new Padding(4, 0, 4, 0);
+            this.labelName.Name = Resources.Constants.LicenseNameLabel;
+            this.labelName.Size = new Size(47, 16);
+            this.labelName.TabIndex = 0;
+            this.labelName.Text = Resources.Constants.NameLabel;
             //
             // textBoxName
             //
@@ -236,15 +236,15 @@ namespace DalreLio
             this.textBoxEmail.Size = new Size(404, 22);
             this.textBoxEmail.TabIndex = 4;
             //
-            // label2
+            // labelEmail
             //
-            this.label2.AutoSize = true;
-            this.label2.Location = new Point(56, 115);
-            this.label2.Margin = new Padding(4, 0, 4, 0);
-            this.label2.Name = Resources.Constants.LicenseEmailLabel;
-            this.label2.Size = new Size(44, 16);
-            this.label2.TabIndex = 2;
-            this.label2.Text = Resources.Constants.EmailLabel;
+            this.labelEmail.AutoSize = true;
+            this.labelEmail.Location = new Point(56, 115);
+            this.labelEmail.Margin = new Padding(4, 0, 4, 0);
+            this.labelEmail.Name = Resources.Constants.LicenseEmailLabel;
+            this.labelEmail.Size = new Size(44, 16);
+            this.labelEmail.TabIndex = 2;
+            this.labelEmail.Text = Resources.Constants.EmailLabel;
             //
             // textBoxOrganization
             //
@@ -255,15 +255,15 @@ namespace DalreLio
             this.textBoxOrganization.Size = new Size(404, 22);
             this.textBoxOrganization.TabIndex = 5;
             //
-            // label3
+            // labelOrganization
             //
-            this.label3.AutoSize = true;
-            this.label3.Location = new Point(15, 146);
-            this.label3.Margin = new Padding(4, 0, 4, 0);
-            this.label3.Name = Resources.Constants.LicenseOrganizationLabel;
-            this.label3.Size = new Size(85, 16);
-            this.label3.TabIndex = 4;
-            this.label3.Text = Resources.Constants.OrganizationLabel;
+            this.labelOrganization.AutoSize = true;
+            this.labelOrganization.Location = new Point(15, 146);
+            this.labelOrganization.Margin = new Padding(4, 0, 4, 0);
+            this.labelOrganization.Name = Resources.Constants.LicenseOrganizationLabel;
+            this.labelOrganization.Size = new Size(85, 16);
+            this.labelOrganization.TabIndex = 4;
+            this.labelOrganization.Text = Resources.Constants.OrganizationLabel;
             //
             // textBoxStatus
             //
@@ -274,15 +274,15 @@ namespace DalreLio
             this.textBoxStatus.Size = new Size(404, 22);
             this.textBoxStatus.TabIndex = 6;
             //
-            // label4
+            // labelStatus
             //
-            this.label4.AutoSize = true;
-            this.label4.Location = new Point(53, 177);
-            this.label4.Margin = new Padding(4, 0, 4, 0);
-            this.label4.Name = Resources.Constants.LicenseStatusLabel;
-            this.label4.Size = new Size(47, 16);
-            this.label4.TabIndex = 8;
-            this.label4.Text = Resources.Constants.StatusLabel;
+            this.labelStatus.AutoSize = true;
+            this.labelStatus.Location = new Point(53, 177);
+            this.labelStatus.Margin = new Padding(4, 0, 4, 0);
+            this.labelStatus.Name = Resources.Constants.LicenseStatusLabel;
+            this.labelStatus.Size = new Size(47, 16);
+            this.labelStatus.TabIndex = 8;
+            this.labelStatus.Text = Resources.Constants.StatusLabel;
             //
             // buttonAccept
             //
@@ -314,15 +314,15 @@ namespace DalreLio
             this.textBoxKey.Size = new Size(404, 22);
             this.textBoxKey.TabIndex = 2;
             //
-            // label5
+            // labelKey
             //
-            this.label5.AutoSize = true;
-            this.label5.Location = new Point(67, 53);
-            this.label5.Margin = new Padding(4, 0, 4, 0);
-            this.label5.Name = Resources.Constants.LicenseKeyLabel;
-            this.label5.Size = new Size(33, 16);
-            this.label5.TabIndex = 12;
-            this.label5.Text = Resources.Constants.KeyLabel;
+            this.labelKey.AutoSize = true;
+            this.labelKey.Location = new Point(67, 53);
+            this.labelKey.Margin = new Padding(4, 0, 4, 0);
+            this.labelKey.Name = Resources.Constants.LicenseKeyLabel;
+            this.labelKey.Size = new Size(33, 16);
+            this.labelKey.TabIndex = 12;
+            this.labelKey.Text = Resources.Constants.KeyLabel;
             //
             // buttonUpdateEmail
             //
@@ -344,15 +344,15 @@ namespace DalreLio
             this.textBoxExpiration.Size = new Size(404, 22);
             this.textBoxExpiration.TabIndex = 7;
             //
-            // label6
+            // labelExpiration
             //
-            this.label6.AutoSize = true;
-            this.label6.Location = new Point(31, 208);
-            this.label6.Margin = new Padding(4, 0, 4, 0);
-            this.label6.Name = Resources.Constants.ExpirationLabelName;
-            this.label6.Size = new Size(69, 16);
-            this.label6.TabIndex = 14;
-            this.label6.Text = Resources.Constants.ExpirationLabel;
+            this.labelExpiration.AutoSize = true;
+            this.labelExpiration.Location = new Point(31, 208);
+            this.labelExpiration.Margin = new Padding(4, 0, 4, 0);
+            this.labelExpiration.Name = Resources.Constants.ExpirationLabelName;
+            this.labelExpiration.Size = new Size(69, 16);
+            this.labelExpiration.TabIndex = 14;
+            this.labelExpiration.Text = Resources.Constants.ExpirationLabel;
             //
             // buttonCloseTransaction
             //
@@ -373,16 +373,16 @@ namespace DalreLio
             this.textBoxOrderNumber.Size = new Size(404, 22);
             this.textBoxOrderNumber.TabIndex = 1;
             //
-            // label7
+            // labelOrderNumber
             //
-            this.label7.AutoSize = true;
-            this.label7.Location = new Point(5, 21);
-            this.label7.Margin = new Padding(4, 0, 4, 0);
-            this.label7.Name = Resources.Constants.OrderNumberLabelName;
-            this.label7.Size = new Size(95, 16);
-            this.label7.TabIndex = 16;
-            this.label7.Text = Resources.Constants.OrderNumberLabel;
-            this.label7.TextAlign = ContentAlignment.TopRight;
+            this.labelOrderNumber.AutoSize = true;
+            this.labelOrderNumber.Location = new Point(5, 21);
+            this.labelOrderNumber.Margin = new Padding(4, 0, 4, 0);
+            this.labelOrderNumber.Name = Resources.Constants.OrderNumberLabelName;
+            this.labelOrderNumber.Size = new Size(95, 16);
+            this.labelOrderNumber.TabIndex = 16;
+            this.labelOrderNumber.Text = Resources.Constants.OrderNumberLabel;
+            this.labelOrderNumber.TextAlign = ContentAlignment.TopRight;
             //
             // LicenseForm
             //
@@ -390,23 +390,23 @@ namespace DalreLio
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(560, 284);
             this.Controls.Add(this.textBoxOrderNumber);
-            this.Controls.Add(this.label7);
+            this.Controls.Add(this.labelOrderNumber);
             this.Controls.Add(this.buttonCloseTransaction);
             this.Controls.Add(this.textBoxExpiration);
-            this.Controls.Add(this.label6);
+            this.Controls.Add(this.labelExpiration);
             this.Controls.Add(this.buttonUpdateEmail);
             this.Controls.Add(this.textBoxKey);
-            this.Controls.Add(this.label5);
+            this.Controls.Add(this.labelKey);
             this.Controls.Add(this.buttonCancel);
             this.Controls.Add(this.buttonAccept);
             this.Controls.Add(this.textBoxStatus);
-            this.Controls.Add(this.label4);
+            this.Controls.Add(this.labelStatus);
             this.Controls.Add(this.textBoxOrganization);
-            this.Controls.Add(this.label3);
+            this.Controls.Add(this.labelOrganization);
             this.Controls.Add(this.textBoxEmail);
-            this.Controls.Add(this.label2);
+            this.Controls.Add(this.labelEmail);
             this.Controls.Add(this.textBoxName);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.labelName);
             this.Icon = (System.Drawing.Icon)resources.GetObject(Resources.Constants.IconString);
             this.Margin = new Padding(4);
             this.Name = Resources.Constants.LicenseFormName;
