@@ -19,7 +19,7 @@ namespace DalreLio
             if (productId <= 0) throw new ArgumentException("Product ID must be greater than zero.", nameof(productId));
             try
             {
-                string url = $"{apiBaseUrl}/products/{productId.ToString()}";
+                string url = $"{apiBaseUrl}/products/{productId}";
                 var product = await MakeRequestAsync<WooProduct>(url).ConfigureAwait(false);
 
                 var metaData = new Dictionary<string, object>();
