@@ -161,7 +161,7 @@ namespace DalreLio
             return await MakeRequestAsync<WooOrder>($"orders/{orderId}");
         }
 
-        private static void validateSubscriptionId(int subscriptionId)
+        private static void ValidateSubscriptionId(int subscriptionId)
         {
             if (subscriptionId <= 0)
                 throw new ArgumentException("Subscription ID must be greater than zero.", nameof(subscriptionId));
@@ -915,7 +915,7 @@ namespace DalreLio
         /// <returns>Dictionary containing the requested meta values</returns>
         public async Task<Dictionary<string, object>> GetSubscriptionPostMetaValuesAsync(int subscriptionId, IEnumerable<string> metaKeys)
         {
-            validateSubscriptionId(subscriptionId);
+            ValidateSubscriptionId(subscriptionId);
             var endpoint = $"/subscriptions/{subscriptionId}/meta";
             var allMetaResponse = await MakeRequestAsync<GarbebexPostMetaResponse>(endpoint);
             var allMeta = allMetaResponse?.MetaData ?? new Dictionary<string, object>();
